@@ -5,9 +5,7 @@ namespace LandeRen
 {
     using System.Windows.Forms;
     using LandeRen;
-    using LandeRen.DAL;
     using System.Drawing;
-    using LandeRen.BAL;
     using LandeRen.Constants;
     using System.Collections.Generic;
     using System.IO;

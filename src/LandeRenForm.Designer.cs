@@ -106,7 +106,7 @@ namespace LandeRen
         private Label label5;
         private Label label8;
 
-        private TSEDesktopLogin objTSEDesktopLogin;
+        private ALROLIODesktopLogin objTSEDesktopLogin;
         private ApplicationsPage objApplications;
         private ConnectionsPage objConnections;
         private ConnectionSettingsPage objConnectionSettings;

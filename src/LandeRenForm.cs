@@ -32,7 +32,7 @@ namespace LandeRen
 
             // The page helpers receive the designer controls, so they can only be created after
             // InitializeComponent.
-            objTSEDesktopLogin = new TSEDesktopLogin(LogonPannel, txtWebServAdd, txtUserName, txtPassword, txtDomain, btnLogin, btnCancel, chkSavePassword);
+            objTSEDesktopLogin = new ALROLIODesktopLogin(LogonPannel, txtWebServAdd, txtUserName, txtPassword, txtDomain, btnLogin, btnCancel, chkSavePassword);
             objApplications = new ApplicationsPage(ListViewApplicationList, btnApplicationRefresh, comboBoxListType);
             objConnections = new ConnectionsPage(DataGridViewActiveConnections, DataGridViewDisconnectedConnections, DataGridViewActiveActiveConnectionsClients, btnConnectionLogOff, btnDisconnect, btnReconnect, btnRemoteConnect);
             objConnectionSettings = new ConnectionSettingsPage(DataGridViewHeaders, DataGridViewConnectionSettings, DataGridViewResRedirection, DataGridViewLogonSettings, lblSPRWarning, btnUpdate, btnSave);
