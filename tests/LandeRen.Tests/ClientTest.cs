@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using LandeRen;
 
 // Windows Forms under mono is not thread-safe: one window at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -23,9 +22,21 @@ namespace LandeRen.Tests
         protected readonly string StatePath;
         protected readonly XElement State;
         protected LandeRenForm Form;
+        private readonly Timer _watchdog = new Timer { Interval = 3000 };
+        private Form[] _dialogs = new Form[0];
 
         protected ClientTest()
         {
+            // A dialog that no test answers is closed on the second look, so the test fails
+            // instead of waiting for ever.
+            _watchdog.Tick += (sender, e) =>
+            {
+                Form[] dialogs = Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Visible).ToArray();
+                foreach (Form dialog in dialogs.Intersect(_dialogs))
+                    dialog.Close();
+                _dialogs = dialogs;
+            };
+            _watchdog.Start();
             Directory.CreateDirectory(Folder);
             StatePath = Path.Combine(Folder, "Launchpad.xml");
             State = XElement.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Launchpad.xml"));
@@ -69,12 +80,21 @@ namespace LandeRen.Tests
         }
 
         /// <summary>Types the address and password into the logon panel and presses Login.</summary>
-        protected void LogIn(string strPassword = "secret")
+        protected void LogIn(string strPassword = "secret", bool bSavePassword = false)
         {
             Start();
             Control<TextBox>("txtWebServAdd").Text = "localhost";
             Control<TextBox>("txtPassword").Text = strPassword;
+            Control<CheckBox>("chkSavePassword").Checked = bSavePassword;
             Control<Button>("btnLogin").PerformClick();
+        }
+
+        /// <summary>Changes the launchpad state between two steps of the user.</summary>
+        protected void Change(Action<XElement> change)
+        {
+            XElement state = Stored;
+            change(state);
+            state.Save(StatePath);
         }
 
         protected T Control<T>(string strName)
@@ -136,10 +156,12 @@ namespace LandeRen.Tests
 
         public void Dispose()
         {
+            _watchdog.Dispose();
             if (Form != null)
                 Form.Dispose();
             Program.objLandeRenForm = null;
             Application.DoEvents();
+            Directory.Delete(Folder, true);
         }
     }
 }
