@@ -26,7 +26,7 @@ namespace IQCLNTMGRLib
             Dictionary<string, string> param = ParseParams(strParams);
             XElement provider = state.Element("DesktopClientProvider");
             string strReply = "";
-            bool bChanged = true;
+            bool bChanged = false;
             switch (strCommand)
             {
                 case "GetAuthenticationInfo":
@@ -56,6 +56,7 @@ namespace IQCLNTMGRLib
                 case "ProcessSessionAction":
                     // RawData is "action#key,key,": disconnect moves the sessions to the
                     // disconnected list, logoff ends them.
+                    bChanged = true;
                     string[] action = param["RawData"].Split('#');
                     List<string> keys = action[1].Split(',').ToList();
                     foreach (XElement connection in Connections(provider, "ActiveConnections", "RemotlyActiveConnections")
@@ -81,10 +82,12 @@ namespace IQCLNTMGRLib
                     }
                     break;
                 case "UpdateUserSettings":
+                    bChanged = true;
                     foreach (KeyValuePair<string, string> choice in param)
                         state.Element("UserChoices").SetElementValue(choice.Key, choice.Value);
                     break;
                 case "UpdateHyperPrintAndUserSettings":
+                    bChanged = true;
                     XElement update = XElement.Parse(strParams).Element("Components");
                     if (update.Element("UpdateType").Value == "1")
                     {
@@ -98,10 +101,8 @@ namespace IQCLNTMGRLib
                     }
                     break;
                 case "LogoffAllSessions":
+                    bChanged = true;
                     provider.Element("ActiveConnections").RemoveNodes();
-                    break;
-                default:
-                    bChanged = false;
                     break;
             }
             if (bChanged)
