@@ -211,9 +211,15 @@ namespace LandeRen
                     {
                         parts = null;
                         parts = strWebServAdd.Split('/');
-                        if (parts != null)
+                        // An address with no path after the host, or no scheme, is used as given;
+                        // the login completes it.
+                        if (parts.Length > 3)
                         {
                             txtWebServAdd.Text = parts[0] + "//" + parts[2] + "/" + parts[3];
+                        }
+                        else
+                        {
+                            txtWebServAdd.Text = strWebServAdd;
                         }
                     }
                     if (bAutoLogon == true)
@@ -321,7 +327,7 @@ namespace LandeRen
                     {
                         string strTemp;
                         XmlNode nodeDomain = doc.SelectSingleNode("nm-components/Components/DesktopClientProvider/UserInfo/DomainName");
-                        if (nodeDomain.FirstChild != null)
+                        if (nodeDomain != null && nodeDomain.FirstChild != null)
                         {
                             strTemp = nodeDomain.FirstChild.Value;
                             if (txtDomain.Text.Length == 0)

@@ -66,7 +66,8 @@ namespace LandeRen
                 Font f = new Font("Segoe UI", 8.25f, System.Drawing.FontStyle.Regular);
                 // Centres the text horizontally; e.g. width 110 and text width 50 gives X + 30.
                 PointF point = new PointF(itemBounds.X + ((itemBounds.Width - g.MeasureString(font1Text, f).Width) / 2), itemBounds.Y + 60);
-                g.DrawString(font1Text, f, new System.Drawing.SolidBrush(Color.Black), point);
+                g.DrawString(font1Text, f, System.Drawing.Brushes.Black, point);
+                f.Dispose();
                 e.DrawFocusRectangle();
             }
             else
@@ -219,12 +220,17 @@ namespace LandeRen
                         ListViewItem item = new ListViewItem();
                         strLogoPath = rootFolderPath + strApplicationName + ".32.c.ico";
                         // A missing icon falls back to the built-in logo; if the file fails to
-                        // load as an image, it is read again as an Icon.
+                        // load as an image, it is read again as an Icon, and failing that it is
+                        // the built-in logo too.
                         try
                         {
                             Image largeImage = null;
+                            // The icon is copied, so the file is released as soon as it is read.
                             if (System.IO.File.Exists(strLogoPath))
-                                largeImage = Image.FromFile(strLogoPath);
+                            {
+                                using (Image fileImage = Image.FromFile(strLogoPath))
+                                    largeImage = new Bitmap(fileImage);
+                            }
                             else
                                 largeImage = Properties.Resources.logo;
 
@@ -233,9 +239,17 @@ namespace LandeRen
                         }
                         catch (Exception)
                         {
-                            Icon icon = new Icon(strLogoPath);
-                            tilelargeImageList.Images.Add(icon.ToBitmap());
-                            tileSmallImageList.Images.Add(icon.ToBitmap());
+                            Image iconImage = Properties.Resources.logo;
+                            try
+                            {
+                                Icon icon = new Icon(strLogoPath);
+                                iconImage = icon.ToBitmap();
+                            }
+                            catch (Exception)
+                            {
+                            }
+                            tilelargeImageList.Images.Add(iconImage);
+                            tileSmallImageList.Images.Add(iconImage);
                         }
                         // i counts only shown apps, so it stays in step with the image index.
                         item.ImageIndex = i;
@@ -332,14 +346,17 @@ namespace LandeRen
 
             /* Fill the rectangle */
 
-            graphics.FillPath(new SolidBrush(cFillColor), rectanglePath);
+            using (SolidBrush fillBrush = new SolidBrush(cFillColor))
+                graphics.FillPath(fillBrush, rectanglePath);
 
             /* Draw border around the rectangle */
 
-            Pen borderPen = new Pen(new SolidBrush(cBorderColor));
+            Pen borderPen = new Pen(cBorderColor);
             borderPen.StartCap = borderPen.EndCap = LineCap.Round;
 
             graphics.DrawPath(borderPen, rectanglePath);
+            borderPen.Dispose();
+            rectanglePath.Dispose();
         }
         /// <summary>
         /// Rounds only the corners flagged in rectCorners; the others get two straight lines
@@ -422,41 +439,44 @@ namespace LandeRen
         // Loads Thumnail
         public Image GetThumbnail(string path)
         {
-            FileStream objFileStream = File.OpenRead(path);
-            // Loaded without validating image data, so reading the property list stays quick.
-            Image image = Image.FromStream(objFileStream, false, false);
+            // The stream is closed on every path, also when the file is not a valid image.
+            using (FileStream objFileStream = File.OpenRead(path))
+            {
+                // Loaded without validating image data, so reading the property list stays quick.
+                Image image = Image.FromStream(objFileStream, false, false);
 
-            bool exists = false;
-            for (int i = 0; i < image.PropertyIdList.Length; i++)
-            {
-                if (image.PropertyIdList[i] == THUMBNAIL_DATA)
+                bool exists = false;
+                for (int i = 0; i < image.PropertyIdList.Length; i++)
                 {
-                    exists = true;
-                    break;
+                    if (image.PropertyIdList[i] == THUMBNAIL_DATA)
+                    {
+                        exists = true;
+                        break;
+                    }
                 }
-            }
-            // Null is returned when the image holds no embedded thumbnail property.
-            if (!exists)
-            {
+                // Null is returned when the image holds no embedded thumbnail property.
+                if (!exists)
+                {
+                    objFileStream.Close();
+                    image.Dispose();
+                    return null;
+                }
+
+                // The property is read before the image is disposed, since it cannot be read
+                // afterwards.
+                PropertyItem item = image.GetPropertyItem(THUMBNAIL_DATA);
                 objFileStream.Close();
                 image.Dispose();
-                return null;
+
+                byte[] byteArrayIn = (byte[])item.Value;
+
+
+                // The stream stays open because the returned Image needs it for its lifetime.
+                MemoryStream ms = new MemoryStream(byteArrayIn.Length);
+                ms.Write(byteArrayIn, 0, byteArrayIn.Length);
+
+                return Image.FromStream(ms);
             }
-
-            // The property is read before the image is disposed, since it cannot be read
-            // afterwards.
-            PropertyItem item = image.GetPropertyItem(THUMBNAIL_DATA);
-            objFileStream.Close();
-            image.Dispose();
-
-            byte[] byteArrayIn = (byte[])item.Value;
-
-
-            // The stream stays open because the returned Image needs it for its lifetime.
-            MemoryStream ms = new MemoryStream(byteArrayIn.Length);
-            ms.Write(byteArrayIn, 0, byteArrayIn.Length);
-
-            return Image.FromStream(ms);
 
         }
 

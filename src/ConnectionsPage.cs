@@ -353,10 +353,10 @@ namespace LandeRen
         {
             string[] slitReconnectionDetails = null;
             string strExternalLaunchParam;
-            // The key is split on "_" as server, session id and application name, so an underscore
-            // inside any part shifts the fields, and fewer than three parts throws. Split never
-            // returns null, so the null check always passes.
-            slitReconnectionDetails = strSessionDetail.Split('_');
+            // The key is split on the first two "_" as server, session id and application name, so
+            // the application name may hold an underscore, and fewer than three parts throws. Split
+            // never returns null, so the null check always passes.
+            slitReconnectionDetails = strSessionDetail.Split(new char[] { '_' }, 3);
 
             if (null != slitReconnectionDetails)
             {

@@ -87,14 +87,21 @@ namespace LandeRen
                         Icon icoLogoToChange = null;
                         try
                         {
-                            // If the file cannot be read as an Image, it is retried as an Icon. An
-                            // exception from the Icon constructor is not caught here.
+                            // If the file cannot be read as an Image, it is retried as an Icon. A file
+                            // that is neither shows the built-in logo.
                             imgToChange = Image.FromFile(newLogoAddress);
 
                         }
                         catch (Exception )
                         {
-                            icoLogoToChange = new Icon(newLogoAddress);
+                            try
+                            {
+                                icoLogoToChange = new Icon(newLogoAddress);
+                            }
+                            catch (Exception )
+                            {
+                                imgToChange = global::LandeRen.Properties.Resources.logo;
+                            }
                         }
                         if (icoLogoToChange == null)
                         {
@@ -118,6 +125,7 @@ namespace LandeRen
                         bitmap.SetResolution(60.0F, 60.0F);
                         // The title-bar icon is built from a copy of the logo scaled to 60 dpi.
                         this.Icon = Icon.FromHandle(bitmap.GetHicon());
+                        bitmap.Dispose();
 
                     }
                     else
@@ -197,7 +205,8 @@ namespace LandeRen
                 }
                 catch (Exception )
                 {
-                    //ignore unreadable image
+                    // An unreadable image shows the built-in footer, as the old one is disposed.
+                    this.imgFooter.BackgroundImage = global::LandeRen.Properties.Resources.footer;
                 }
 
             }
@@ -517,12 +526,12 @@ namespace LandeRen
                 currentImage = Properties.Resources.ClientSetting_blue;
                 DrawImage(e, currentImage, e.Index);
 
-                if (tabsControl.SelectedIndex == 3)
+                if (tabsControl.SelectedIndex == 2)
                 {
                     currentImage = Properties.Resources.ClientSetting_white;
                     DrawImage(e, currentImage, e.Index);
-                    currentImage = Properties.Resources.ConnectionSetting_blue;
-                    DrawImage(e, currentImage, 2);
+                    currentImage = Properties.Resources.Connection_blue;
+                    DrawImage(e, currentImage, 1);
                     currentImage = Properties.Resources.Application_blue;
                     DrawImage(e, currentImage, 0);
                 }
@@ -533,12 +542,12 @@ namespace LandeRen
                 currentImage = Properties.Resources.options_blue;
                 DrawImage(e, currentImage, e.Index);
 
-                if (tabsControl.SelectedIndex == 4)
+                if (tabsControl.SelectedIndex == 3)
                 {
                     currentImage = Properties.Resources.options_white;
                     DrawImage(e, currentImage, e.Index);
                     currentImage = Properties.Resources.ClientSetting_blue;
-                    DrawImage(e, currentImage, 3);
+                    DrawImage(e, currentImage, 2);
                     currentImage = Properties.Resources.Application_blue;
                     DrawImage(e, currentImage, 0);
                 }
@@ -652,7 +661,8 @@ namespace LandeRen
         /// <param name="e"></param>
         private void btnBrowse_Click(object sender, EventArgs e)
         {
-            pdffolderBrowserDialog.ShowDialog();
+            if (pdffolderBrowserDialog.ShowDialog() != DialogResult.OK)
+                return;
             string selectedpath = pdffolderBrowserDialog.SelectedPath;
             txtFolderPath.Text = selectedpath;
         }
@@ -1019,9 +1029,8 @@ namespace LandeRen
             {
                 lastSelectedPDFReader = oComponents.HyperPrintSettings.PrintOption.LastSelectedPDFReader + ".exe";
             }
-            // The "Print Options" box is checked only from PrintDirectlyToDefaultPrinter, not from
-            // SetPrintOption. A value of 1 selects direct printing; any other value selects the
-            // printer selection box.
+            // PrintDirectlyToDefaultPrinter 1 selects direct printing; any other value selects the
+            // printer selection box, with the "Print Options" box checked from SetPrintOption.
             if (Convert.ToInt32(oComponents.HyperPrintSettings.PrintOption.PrintDirectlyToDefaultPrinter) == 1)
             {
                 // Setting Checked raises chkPrintOptions_CheckedChanged, which re-enables the
@@ -1033,7 +1042,7 @@ namespace LandeRen
             }
             else
             {
-                chkPrintOptions.Checked = false;
+                chkPrintOptions.Checked = Convert.ToInt32(oComponents.HyperPrintSettings.PrintOption.SetPrintOption) == 1;
                 radioAllowPrinterSelection.Checked = true;
                 radioPrintDirectlyToDefault.Checked = false;
             }
@@ -1087,15 +1096,16 @@ namespace LandeRen
                 foundIndex = comboDefaultPDFReader.FindStringExact(oComponents.HyperPrintSettings.PDFReaders.PDFReader[i].Name);
                 if (foundIndex == -1)
                 {
-                    comboDefaultPDFReader.Items.Add(oComponents.HyperPrintSettings.PDFReaders.PDFReader[i]);
-                    if (comboDefaultPDFReader.Items.Count > i)
+                    // Skipped duplicates make the combo index differ from i.
+                    int iItem = comboDefaultPDFReader.Items.Add(oComponents.HyperPrintSettings.PDFReaders.PDFReader[i]);
+                    if (comboDefaultPDFReader.Items.Count > iItem)
                     {
                         if (((OtherSettingsXMLEntities.PDFReader)
-                            (comboDefaultPDFReader.Items[i])).Name.StartsWith(lastSelectedPDFReader))
+                            (comboDefaultPDFReader.Items[iItem])).Name.StartsWith(lastSelectedPDFReader))
                         {
                             // If no reader matches, SelectedIndex keeps the value from the last
                             // save or display, because it is a form field.
-                            SelectedIndex = i;
+                            SelectedIndex = iItem;
                         }
                     }
                 }
@@ -1104,7 +1114,8 @@ namespace LandeRen
 
             if (oComponents.HyperPrintSettings.PDFReaders.PDFReader.Count > 0)
             {
-                comboDefaultPDFReader.SelectedIndex = SelectedIndex;
+                // A list shorter than at the last save selects its last reader.
+                comboDefaultPDFReader.SelectedIndex = Math.Min(SelectedIndex, comboDefaultPDFReader.Items.Count - 1);
 
             }
 

@@ -77,11 +77,10 @@ namespace LandeRen.ConnectionXmlEntities
       [XmlElement("ClientType")]
       public string ClientType 
       {
-          // Throws if ClientType was never set, since the raw value is null. Any value other than
-          // "1", including empty, reads as the native client.
+          // Any value other than "1", including empty or none, reads as the native client.
           get 
           {
-              if (_clientType.Equals("1"))
+              if ("1".Equals(_clientType))
                   return "Calmelia TSE Client";
               else 
                   return "Calmelia TSE Native Client";

@@ -77,5 +77,18 @@ namespace LandeRen.Tests
             Assert.Equal(Color.Red.ToArgb(), ((Bitmap)Control<PictureBox>("imgLogo").Image).GetPixel(1, 1).ToArgb());
             Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)Control<PictureBox>("imgFooter").BackgroundImage).GetPixel(1, 1).ToArgb());
         }
+
+        [Fact]
+        public void UnreadablePicturesFallBackToTheBuiltInOnes()
+        {
+            foreach (string strPicture in new[] { @"\PCM Icons\logo.png", @"\PCM Icons\Footer.png", @"\PCM Icons\7\Notepad.32.c.ico" })
+                File.WriteAllText(AppData + strPicture, "not a picture");
+            LogIn();
+
+            Assert.False(Control<Panel>("LogonPannel").Visible);
+            Assert.Equal(3, List.Items.Count);
+            Assert.Equal(Properties.Resources.footer.Size, Control<PictureBox>("imgFooter").BackgroundImage.Size);
+            Assert.Equal(Properties.Resources.logo.Size, Control<PictureBox>("imgLogo").Image.Size);
+        }
     }
 }

@@ -38,6 +38,7 @@ namespace LandeRen.Tests
         [Fact]
         public void ConnectionsShowTheThreeListsAndEnableWhatHasRows()
         {
+            State.Descendants("RemotlyActiveConnections").Descendants("ClientType").Remove();
             OpenConnections();
 
             Assert.Equal("Notepad", Active.Rows[0].Cells["AppDisplayName"].Value);

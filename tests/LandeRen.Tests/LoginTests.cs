@@ -25,10 +25,12 @@ namespace LandeRen.Tests
             Assert.Single(CallsOf("GetAuthenticationInfo"));
         }
 
-        [Fact]
-        public void SingleSignOnLocksTheIdentityAndSignsInByItself()
+        [Theory]
+        [InlineData("http://localhost/launchpad")]
+        [InlineData("localhost")]
+        public void SingleSignOnLocksTheIdentityAndSignsInByItself(string strWebServer)
         {
-            State.Element("AuthenticationInfo").Value = "Mode=1;UserName=jsmith;DomainName=CORP;Password=secret;WebServer=http://localhost/launchpad;SettingsFile=";
+            State.Element("AuthenticationInfo").Value = "Mode=1;UserName=jsmith;DomainName=CORP;Password=secret;WebServer=" + strWebServer + ";SettingsFile=";
             Start();
 
             Assert.False(Control<TextBox>("txtUserName").Enabled);
@@ -83,6 +85,16 @@ namespace LandeRen.Tests
             Assert.Equal(3, Control<ListView>("lstViewApplicationList").Items.Count);
             Assert.Equal(new[] { "InitLaunchpad|UserName=jsmith;WebServer=http://localhost/launchpad;Prop_Launchpad_Url=http://localhost/launchpad/NMNewAppProvider.asp;DomainName=CORP;TeamGUID=7d3f1c2a-5b6e-4f80-9a1b-2c3d4e5f6a7b;Password=secret" },
                          CallsOf("InitLaunchpad"));
+        }
+
+        [Fact]
+        public void LoginKeepsTheTypedDomainWhenTheLaunchpadNamesNone()
+        {
+            State.Element("UserInfo").Element("DomainName").Remove();
+            LogIn();
+
+            Assert.False(Control<Panel>("LogonPannel").Visible);
+            Assert.Equal("CORP", Control<TextBox>("txtDomain").Text);
         }
 
         [Fact]

@@ -1,4 +1,6 @@
+using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using LandeRen.OtherSettingsXMLEntities;
 using Xunit;
 
@@ -62,13 +64,13 @@ namespace LandeRen.Tests
             Assert.Equal(2, readers.Items.Count);
             Assert.Equal("SumatraPDF.exe", ((PDFReader)readers.SelectedItem).Name);
             Assert.Equal(@"C:\Users\jsmith\Documents\Prints", Control<TextBox>("txtFolderPath").Text);
-            Assert.False(Control<CheckBox>("chkPrintOptions").Checked);
+            Assert.True(Control<CheckBox>("chkPrintOptions").Checked);
             Assert.False(readers.Enabled);
 
             Control<Button>("btnUpdateHyperprintSettings").PerformClick();
             Assert.True(readers.Enabled && Control<Button>("btnBrowse").Enabled);
             Control<FolderBrowserDialog>("pdffolderBrowserDialog").SelectedPath = Folder;
-            Answer(() => Control<Button>("btnBrowse").PerformClick(), "Cancel");
+            Answer(() => Control<Button>("btnBrowse").PerformClick());
             Assert.Equal(Folder, Control<TextBox>("txtFolderPath").Text);
             Control<CheckBox>("chkPrintOptions").Checked = true;
             Control<RadioButton>("radioPrintDirectlyToDefault").Checked = true;
@@ -86,6 +88,26 @@ namespace LandeRen.Tests
             Assert.True(Control<RadioButton>("radioPrintDirectlyToDefault").Checked);
             Assert.False(readers.Enabled);
             Assert.True(Control<Button>("btnUpdateHyperprintSettings").Visible);
+        }
+
+        [Fact]
+        public void TheReaderIsFoundAgainInAChangedList()
+        {
+            XElement list = State.Element("HyperPrintSettings").Element("PDFReaders");
+            list.AddFirst(new XElement(list.Elements().First()));
+            list.Add(new XElement("PDFReader", new XElement("Name", "Foxit.exe"), new XElement("ExecutablePath", @"C:\Foxit.exe")));
+            OpenTab(3);
+            ComboBox readers = Control<ComboBox>("comboDefaultPDFReader");
+            Assert.Equal(3, readers.Items.Count);
+            Assert.Equal("SumatraPDF.exe", ((PDFReader)readers.SelectedItem).Name);
+
+            Control<Button>("btnUpdateHyperprintSettings").PerformClick();
+            Control<Button>("btnSaveHyperprintSettings").PerformClick();
+            Change(state => state.Descendants("PDFReader").Skip(2).Remove());
+            Control<TabControl>("tabsControl").SelectedIndex = 2;
+            Control<TabControl>("tabsControl").SelectedIndex = 3;
+
+            Assert.Equal("AcroRd32.exe", ((PDFReader)readers.SelectedItem).Name);
         }
 
         [Fact]
