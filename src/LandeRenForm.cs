@@ -1098,15 +1098,12 @@ namespace LandeRen
                 {
                     // Skipped duplicates make the combo index differ from i.
                     int iItem = comboDefaultPDFReader.Items.Add(oComponents.HyperPrintSettings.PDFReaders.PDFReader[i]);
-                    if (comboDefaultPDFReader.Items.Count > iItem)
+                    if (((OtherSettingsXMLEntities.PDFReader)
+                        (comboDefaultPDFReader.Items[iItem])).Name.StartsWith(lastSelectedPDFReader))
                     {
-                        if (((OtherSettingsXMLEntities.PDFReader)
-                            (comboDefaultPDFReader.Items[iItem])).Name.StartsWith(lastSelectedPDFReader))
-                        {
-                            // If no reader matches, SelectedIndex keeps the value from the last
-                            // save or display, because it is a form field.
-                            SelectedIndex = iItem;
-                        }
+                        // If no reader matches, SelectedIndex keeps the value from the last
+                        // save or display, because it is a form field.
+                        SelectedIndex = iItem;
                     }
                 }
             }
