@@ -11,7 +11,7 @@ namespace LandeRen
         private System.ComponentModel.IContainer components;
         private Button btnLogOff;
         private Button btnSupport;
-        private LandeRenTabControl tabsControl;
+        private TabControl tabsControl;
         private TabPage tabPageApplications;
         private TabPage tabPageConnections;
         private TabPage tabPageClientSettings;
@@ -186,7 +186,7 @@ namespace LandeRen
             this.lblClientText = new System.Windows.Forms.Label();
             this.imgFooter = new System.Windows.Forms.PictureBox();
             this.lblCopyRights = new System.Windows.Forms.Label();
-            this.tabsControl = new LandeRen.LandeRenTabControl();
+            this.tabsControl = new System.Windows.Forms.TabControl();
             this.tabPageApplications = new System.Windows.Forms.TabPage();
             this.panelApps = new System.Windows.Forms.Panel();
             this.comboBoxListType = new System.Windows.Forms.ComboBox();
