@@ -122,16 +122,15 @@ namespace LandeRen
                     // 0 picks the web server entry; any other number picks the relay entry.
                     int iWebOrRelay = Convert.ToInt32(strWebOrRelay);
                     if (iWebOrRelay == 0)
-                        strPath = string.Copy("LaunchpadSettings/WebServer/SERVER_1");
+                        strPath = "LaunchpadSettings/WebServer/SERVER_1";
                     else
-                        strPath = string.Copy("LaunchpadSettings/RelayServer/SERVER_1");
+                        strPath = "LaunchpadSettings/RelayServer/SERVER_1";
 
                     XmlNode nodeServer = doc.SelectSingleNode(strPath);
                     if (nodeServer.FirstChild != null)
                     {
                         string strServer = nodeServer.FirstChild.Value;
-                        string[] parts = null;
-                        parts = strServer.Split('/');
+                        string[] parts = strServer.Split('/');
                         if (parts != null && parts.Length == 1)
                         {
                             if (iWebOrRelay == 0)
@@ -156,8 +155,7 @@ namespace LandeRen
             String strUserDetails = LaunchpadHelper.ExecuteLaunchpadCommand("GetAuthenticationInfo", "");
             if (strUserDetails != null)
             {
-                string [] parts = null;
-                parts = strUserDetails.Split(';');
+                string[] parts = strUserDetails.Split(';');
                 if (parts != null)
                 {
                     // A missing user name or domain ends here, except in mode 2, where the
@@ -209,7 +207,6 @@ namespace LandeRen
                     string strWebServAdd = parts[4].Split('=')[1];
                     if (strWebServAdd.Length > 0)
                     {
-                        parts = null;
                         parts = strWebServAdd.Split('/');
                         // An address with no path after the host, or no scheme, is used as given;
                         // the login completes it.
@@ -247,36 +244,36 @@ namespace LandeRen
             bool bRetry = true;
             string strSecondaryWebServer = string.Empty;
             string[] strarraySecondaryWebServers = null;
-            int iSeconday = -1;
+            int iSecondary = -1;
 
             do
             {
                 if (strSecondaryWebServer.Length > 0)
                 {
-                    if (iSeconday == -1)
+                    if (iSecondary == -1)
                     {
                         // The list is split once, and its final element is never tried, so it
                         // marks the end. "a;b;" tries a, then b, then shows the failure message.
                         strarraySecondaryWebServers = strSecondaryWebServer.Split(';');
                     }
-                    iSeconday++;
-                    if (iSeconday == strarraySecondaryWebServers.Length - 1)
+                    iSecondary++;
+                    if (iSecondary == strarraySecondaryWebServers.Length - 1)
                     {
                         MessageBox.Show(Resources.IDS_strServerConnectFailedMessage);
                         break;
                     }
-                    if (iSeconday < strarraySecondaryWebServers.Length - 1)
+                    if (iSecondary < strarraySecondaryWebServers.Length - 1)
                     {
-                        string strAddre = txtWebServAdd.Text;
+                        string strAddress = txtWebServAdd.Text;
                         string strFinal = string.Empty;
-                        string[] strSplit = strAddre.Split('/');
+                        string[] strSplit = strAddress.Split('/');
                         for (int i = 0; i < strSplit.Length; i++)
                         {
                             if (i == 0)
                                 strFinal = strSplit[i] + "//";
                             if (i == 2)
                             {
-                                strFinal = strFinal + strarraySecondaryWebServers[iSeconday];
+                                strFinal = strFinal + strarraySecondaryWebServers[iSecondary];
                                 if (strSplit[i].Split(':').Length > 1)
                                     strFinal = strFinal + ":" + strSplit[i].Split(':')[1];
                             }
@@ -316,8 +313,7 @@ namespace LandeRen
                 {
                     XmlDocument doc = new XmlDocument();
                     doc.XmlResolver = null;
-                    System.IO.StringReader ReadStream = new StringReader(strXML);
-                    doc.Load(ReadStream);
+                    doc.Load(new StringReader(strXML));
                     XmlNode node = doc.SelectSingleNode("nm-components/Components/DesktopClientProvider/UserInfo/AuthenticationStatus");
                     string sAuthStatus = node.FirstChild.Value;
 
@@ -395,12 +391,9 @@ namespace LandeRen
                     {
                         if (strSecondaryWebServer.Length == 0 && strUrlPath.Length > 0)
                         {
-                            string[] strArrayAddress = new string[1];
-                            strArrayAddress[0] = "PrimaryAddress=" + strUrlPath.Split('/')[2].Split(':')[0] + ";";
+                            string strPrimaryAddress = "PrimaryAddress=" + strUrlPath.Split('/')[2].Split(':')[0] + ";";
 
-                            string stargv = string.Concat(strArrayAddress);
-
-                            strSecondaryWebServer = LaunchpadHelper.ExecuteLaunchpadCommand("GetSecondaryWebServer", stargv);
+                            strSecondaryWebServer = LaunchpadHelper.ExecuteLaunchpadCommand("GetSecondaryWebServer", strPrimaryAddress);
                             if (strSecondaryWebServer != null)
                             {
                                 // Setting bRetry to false keeps the loop running, and it is never
@@ -420,37 +413,31 @@ namespace LandeRen
         }
         public string GetSupportLink()
         {
-            string strTemp = _strSupportLink;
-            return strTemp;
+            return _strSupportLink;
         }
         public string GetBannerText()
         {
-            string strTemp = _strBannerText;
-            return strTemp;
+            return _strBannerText;
         }
         public string GetCopyRight()
         {
-            string strTemp = _strCopyRight;
-            return strTemp;
+            return _strCopyRight;
         }
         public string GetUserParam()
         {
-            string strTemp = _strUserParam;
-            return strTemp;
+            return _strUserParam;
         }
         public string GetPassword()
         {
-            string strTemp = _strPassword;
-            return strTemp;
+            return _strPassword;
         }
 
         /// <summary>
         /// Returns what is in the user name box, not a name from the server.
         /// </summary>
-        public string GetUserDiaplayName()
+        public string GetUserDisplayName()
         {
-            string strTemp = txtUserName.Text;
-            return strTemp;
+            return txtUserName.Text;
         }
 
         public void ResetPassword()

@@ -224,7 +224,7 @@ namespace LandeRen
         {
             LogonPannel.Hide();
             lblWelCome.Text = Properties.Resources.IDS_lblWelcome + ",";
-            lblLogonUser.Text = objTSEDesktopLogin.GetUserDiaplayName();
+            lblLogonUser.Text = objTSEDesktopLogin.GetUserDisplayName();
             // Index 0 is the large icon view, and DisplayTSEApplications gets the same index, so
             // the combo and the list agree.
             this.comboBoxListType.SelectedIndex = 0;
