@@ -1,10 +1,8 @@
 using System;
-using System.Security.Cryptography;
 
 namespace LandeRen
 {
     using System.Windows.Forms;
-    using LandeRen;
     using System.Drawing;
     using LandeRen.Constants;
     using System.Collections.Generic;
@@ -22,7 +20,7 @@ namespace LandeRen
     {
         
         string _strDefaultPath = System.AppDomain.CurrentDomain.BaseDirectory;
-        string _strAppDataFolderPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData).ToString();
+        string _strAppDataFolderPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
         ListView _lstApplicationList;
         ComboBox _comboBoxListViewType;
         Button _btnApplicationRefresh;
@@ -36,18 +34,18 @@ namespace LandeRen
             _comboBoxListViewType = comboBoxListViewType;
             // Launch is wired to DoubleClick, not to a selection change, so one click only
             // selects.
-            _lstApplicationList.DoubleClick += new System.EventHandler(this.lstViewApplicationList_SelectedIndexChanged);
+            _lstApplicationList.DoubleClick += new System.EventHandler(this.lstViewApplicationList_DoubleClick);
             _lstApplicationList.OwnerDraw = true;
             _lstApplicationList.DrawItem += new System.Windows.Forms.DrawListViewItemEventHandler(this.lstViewApplicationList_DrawItem);
-            _lstApplicationList.ItemMouseHover += new ListViewItemMouseHoverEventHandler(this.lstViewApplicationList_Ite_OnMouseHover);
+            _lstApplicationList.ItemMouseHover += new ListViewItemMouseHoverEventHandler(this.lstViewApplicationList_ItemMouseHover);
             _comboBoxListViewType.SelectedIndexChanged += new System.EventHandler(this.comboBoxListType_SelectedIndexChanged);          
         }
 
         void lstViewApplicationList_DrawItem(object sender, System.Windows.Forms.DrawListViewItemEventArgs e)
         {            
-            // Custom drawing only for index 0, the large icon view; other views fall back to
-            // default drawing.
-            if (_comboBoxListViewType.SelectedIndex == 0)
+            // Custom drawing only for the large icon view; other views fall back to default
+            // drawing.
+            if ((DisplayType)_comboBoxListViewType.SelectedIndex == DisplayType.LargeIcon)
             {
                 e.DrawBackground();
                 Graphics g = e.Graphics;
@@ -62,11 +60,11 @@ namespace LandeRen
                 // Relies on image index matching item index, which DisplayTSEApplications keeps by
                 // adding one image per item.
                 g.DrawImage(_lstApplicationList.LargeImageList.Images[e.ItemIndex], iconBounds);
-                string font1Text = _lstApplicationList.Items[e.ItemIndex].Text;
+                string strItemText = _lstApplicationList.Items[e.ItemIndex].Text;
                 Font f = new Font("Segoe UI", 8.25f, System.Drawing.FontStyle.Regular);
                 // Centres the text horizontally; e.g. width 110 and text width 50 gives X + 30.
-                PointF point = new PointF(itemBounds.X + ((itemBounds.Width - g.MeasureString(font1Text, f).Width) / 2), itemBounds.Y + 60);
-                g.DrawString(font1Text, f, System.Drawing.Brushes.Black, point);
+                PointF point = new PointF(itemBounds.X + ((itemBounds.Width - g.MeasureString(strItemText, f).Width) / 2), itemBounds.Y + 60);
+                g.DrawString(strItemText, f, System.Drawing.Brushes.Black, point);
                 f.Dispose();
                 e.DrawFocusRectangle();
             }
@@ -77,7 +75,7 @@ namespace LandeRen
             }         
         }
 
-        private void lstViewApplicationList_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void lstViewApplicationList_DoubleClick(object sender, System.EventArgs e)
         {
             try
             {
@@ -89,10 +87,9 @@ namespace LandeRen
                     // Item names are built as "ApplicationName#AppType"; a name with no '#' makes
                     // index 1 throw, which the catch reports.
                     string strSelectedAppAttributes = clickedItem[0].Name;
-                    string[] strApplicationInfo=null;                  
 
                     // Get the app name and the app type
-                    strApplicationInfo = strSelectedAppAttributes.Split(new char[] { '#' });
+                    string[] strApplicationInfo = strSelectedAppAttributes.Split(new char[] { '#' });
                     if (strApplicationInfo != null)
                     {
                         this.LaunchApplication(strApplicationInfo[0],strApplicationInfo[1]);
@@ -105,7 +102,7 @@ namespace LandeRen
             }
         }
 
-        private void lstViewApplicationList_Ite_OnMouseHover(object sender, ListViewItemMouseHoverEventArgs e)
+        private void lstViewApplicationList_ItemMouseHover(object sender, ListViewItemMouseHoverEventArgs e)
         {
         }
 
@@ -277,8 +274,8 @@ namespace LandeRen
                             item.Text = strDisplayName;
                         }
                         item.Name = strApplicationName+"#"+strApplicationType;                      
-                        // 3 is DisplayType.Details; only that view shows the description column.
-                        if (nListDisplayType == 3)
+                        // Only the Details view shows the description column.
+                        if ((DisplayType)nListDisplayType == DisplayType.Details)
                         {
                             item.SubItems.Add(strApplicationDescription);
                         }
@@ -317,10 +314,10 @@ namespace LandeRen
         {
             string userParam = Program.objLandeRenForm.GetUserParam();
 
-            // Added the App Type to the params to do the launch.
+            // The app type goes with the launch parameters.
             string strparam = userParam + ";ApplicationName=" + strApplicationName + ";ConnectionSettingID=-1;AsyncInvoke=1;SessionType=1;AppType=" + strApplicationType;
-            string strExternalLaunchResponse = LaunchpadHelper.ExecuteLaunchpadCommand("ExternalLaunch", strparam);
-            }
+            LaunchpadHelper.ExecuteLaunchpadCommand("ExternalLaunch", strparam);
+        }
 
         #region UIHelpers
 
@@ -436,7 +433,7 @@ namespace LandeRen
             }
             return resizedbitmap;
         }
-        // Loads Thumnail
+        // Loads Thumbnail
         public Image GetThumbnail(string path)
         {
             // The stream is closed on every path, also when the file is not a valid image.
