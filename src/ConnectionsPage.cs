@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using System.Xml.Serialization;
-using IQCLNTMGRLib; 
 
 namespace LandeRen
 {
@@ -28,13 +27,13 @@ namespace LandeRen
         Button _btnSessionReconnect = null;
         Button _btnSessionRemoteConnect = null;
 
-        public ConnectionsPage(DataGridView grdViewActiveConnections, DataGridView grdViewDisconnectedConnections, DataGridView grdViewRemoteConnections, Button btnbtnSessionLogOff, Button btnSessionDisconnect, Button btnSessionReconnect, Button btnSessionRemoteConnect)
+        public ConnectionsPage(DataGridView grdViewActiveConnections, DataGridView grdViewDisconnectedConnections, DataGridView grdViewRemoteConnections, Button btnSessionLogOff, Button btnSessionDisconnect, Button btnSessionReconnect, Button btnSessionRemoteConnect)
         {
             _grdViewActiveConnections = grdViewActiveConnections;
             _grdViewDisconnectedConnections = grdViewDisconnectedConnections;
             _grdViewRemoteConnections = grdViewRemoteConnections;
 
-            _btnSessionLogOff = btnbtnSessionLogOff;
+            _btnSessionLogOff = btnSessionLogOff;
             _btnSessionDisconnect = btnSessionDisconnect;
             _btnSessionReconnect = btnSessionReconnect;
             _btnSessionRemoteConnect = btnSessionRemoteConnect;
@@ -351,20 +350,19 @@ namespace LandeRen
         /// <param name="strSessionDetail">Session details as ServerName_WTSSessionId_ApplicationName</param>
         private void ReconnectSession(string strUserParam, string strSessionDetail)
         {
-            string[] slitReconnectionDetails = null;
             string strExternalLaunchParam;
             // The key is split on the first two "_" as server, session id and application name, so
             // the application name may hold an underscore, and fewer than three parts throws. Split
             // never returns null, so the null check always passes.
-            slitReconnectionDetails = strSessionDetail.Split(new char[] { '_' }, 3);
+            string[] splitReconnectionDetails = strSessionDetail.Split(new char[] { '_' }, 3);
 
-            if (null != slitReconnectionDetails)
+            if (null != splitReconnectionDetails)
             {
                 // Launch settings id -1, AsyncInvoke=1 and SessionType=2 are passed as fixed
                 // values; for "SRV_5_Calc" this sends ServerName=SRV, WTSSessionId=5 and
                 // ApplicationName=Calc.
-                strExternalLaunchParam = strUserParam + ";Prop_LaunchSettingsId=-1" + ";ServerName=" + slitReconnectionDetails[0] + ";WTSSessionId=" + slitReconnectionDetails[1]
-                                                       + ";ApplicationName=" + slitReconnectionDetails[2] + ";AsyncInvoke=1;SessionType=2";
+                strExternalLaunchParam = strUserParam + ";Prop_LaunchSettingsId=-1" + ";ServerName=" + splitReconnectionDetails[0] + ";WTSSessionId=" + splitReconnectionDetails[1]
+                                                       + ";ApplicationName=" + splitReconnectionDetails[2] + ";AsyncInvoke=1;SessionType=2";
 
                 LaunchpadHelper.ExecuteLaunchpadCommand("ExternalLaunch", strExternalLaunchParam);
             }
@@ -375,27 +373,10 @@ namespace LandeRen
         /// </summary>
         private LandeRen.ConnectionXmlEntities.Components GetConnectionInfoDetails()
         {
-            // This template is overwritten by the server reply before it is used.
-            string strXml =
-                "<nm-components>" +
-                    "<Components>" +
-                        "<DesktopClientProvider>" +
-                            "<UserInfo>" +
-                                "<UserName/>" +
-                                "<DomainName/>" +
-                                "<ClientId/>" +
-                            "</UserInfo>" +
-                            "<ActiveConnections/>" +
-                            "<DisconnectedConnections/>" +
-                            "<RemoteConnections/>" +
-                        "</DesktopClientProvider>" +
-                    "</Components>" +
-                 "</nm-components>";
-
             //prepare user param
             string strUserParam = Program.objLandeRenForm.GetUserParam();
 
-            strXml = LaunchpadHelper.ExecuteLaunchpadCommand("GetConnectionsXML", strUserParam);
+            string strXml = LaunchpadHelper.ExecuteLaunchpadCommand("GetConnectionsXML", strUserParam);
 
             // The outer nm-components wrapper is removed so Components becomes the root that the
             // serializer expects.
@@ -470,8 +451,7 @@ namespace LandeRen
 
             //Load remote connections
             _grdViewRemoteConnections.AutoGenerateColumns = false;
-            // The remote grid binds RemotlyActiveConnections, not the RemoteConnections element
-            // named in the request template.
+            // The remote grid binds the RemotlyActiveConnections element.
             _grdViewRemoteConnections.DataSource = objConnectionComponents.DesktopClientProvider.RemotlyActiveConnections.connection;
 
             _grdViewRemoteConnections.DefaultCellStyle.SelectionBackColor = Color.White;
