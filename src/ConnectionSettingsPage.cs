@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using System.Xml.Serialization;
-using LandeRen;
 using LandeRen.ClientSettingsXmlEntities;
-using System.Resources;
 using System.Data;
 using System.Drawing;
 
@@ -19,8 +17,8 @@ namespace LandeRen
     {
         private DataGridView _grdViewHeaders;
         private DataGridView _grdConnectionSettings;
-        private DataGridView _grdresRedirection;
-        private DataGridView _grdgrdViewLogonSettings;
+        private DataGridView _grdResRedirection;
+        private DataGridView _grdLogonSettings;
         private Label _lblSPRWarning;
         private Button _btnUpdate;
         private Button _btnSave;
@@ -34,8 +32,8 @@ namespace LandeRen
         {
             _grdViewHeaders = grdViewHeaders;
             _grdConnectionSettings = grdViewConnectionSettings;
-            _grdresRedirection = grdViewResRedirection;
-            _grdgrdViewLogonSettings = grdViewLogonSettings;
+            _grdResRedirection = grdViewResRedirection;
+            _grdLogonSettings = grdViewLogonSettings;
             _lblSPRWarning = lblSPRWarning;
             _btnUpdate = btnUpdate;
             _btnSave = btnSave;
@@ -58,8 +56,8 @@ namespace LandeRen
             // Column 1 holds the check boxes; it starts read-only, and clearing that flag here is
             // what lets the user toggle them.
             _grdConnectionSettings.Columns[1].ReadOnly = false;
-            _grdresRedirection.Columns[1].ReadOnly = false;
-            _grdgrdViewLogonSettings.Columns[1].ReadOnly = false;
+            _grdResRedirection.Columns[1].ReadOnly = false;
+            _grdLogonSettings.Columns[1].ReadOnly = false;
             EnableDisableLaunchSettings(true);
         }
 
@@ -70,14 +68,14 @@ namespace LandeRen
             // Committing first makes the last toggle count in both the conflict check and the
             // saved string.
             _grdConnectionSettings.CommitEdit(DataGridViewDataErrorContexts.Commit);
-            _grdresRedirection.CommitEdit(DataGridViewDataErrorContexts.Commit);
-            _grdgrdViewLogonSettings.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            _grdResRedirection.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            _grdLogonSettings.CommitEdit(DataGridViewDataErrorContexts.Commit);
 
             // Rows 2 and 3 of the logon grid are ForceSPR and ForceDMZSPR, following the row order
             // set in InitGridViewControls. When both are checked the save is refused: the warning
             // is shown and the method returns with nothing written, leaving Save visible and the
             // grids in edit mode.
-            if ((_grdgrdViewLogonSettings.Rows[2].Cells[1].Value.Equals(true)) && (_grdgrdViewLogonSettings.Rows[3].Cells[1].Value.Equals(true)))
+            if ((_grdLogonSettings.Rows[2].Cells[1].Value.Equals(true)) && (_grdLogonSettings.Rows[3].Cells[1].Value.Equals(true)))
             {
                 _lblSPRWarning.Show();
                 return;
@@ -99,24 +97,24 @@ namespace LandeRen
                 RegistryKey = _grdConnectionSettings.Rows[i].Cells[0].Value.ToString();
                 LaunchSettings = LaunchSettings + ";" + RegistryKey + "=" + (_grdConnectionSettings.Rows[i].Cells[1].Value.Equals(true) ? 1 : 0);
             }
-            for (int j = 0; j < _grdresRedirection.Rows.Count; j++)
+            for (int j = 0; j < _grdResRedirection.Rows.Count; j++)
             {
-                RegistryKey = _grdresRedirection.Rows[j].Cells[0].Value.ToString();
-                LaunchSettings = LaunchSettings + ";" + RegistryKey + "=" + (_grdresRedirection.Rows[j].Cells[1].Value.Equals(true) ? 1 : 0);
+                RegistryKey = _grdResRedirection.Rows[j].Cells[0].Value.ToString();
+                LaunchSettings = LaunchSettings + ";" + RegistryKey + "=" + (_grdResRedirection.Rows[j].Cells[1].Value.Equals(true) ? 1 : 0);
             }
-            for (int k = 0; k < _grdgrdViewLogonSettings.Rows.Count; k++)
+            for (int k = 0; k < _grdLogonSettings.Rows.Count; k++)
             {
-                RegistryKey = _grdgrdViewLogonSettings.Rows[k].Cells[0].Value.ToString();
-                LaunchSettings = LaunchSettings + ";" + RegistryKey + "=" + (_grdgrdViewLogonSettings.Rows[k].Cells[1].Value.Equals(true) ? 1 : 0);
+                RegistryKey = _grdLogonSettings.Rows[k].Cells[0].Value.ToString();
+                LaunchSettings = LaunchSettings + ";" + RegistryKey + "=" + (_grdLogonSettings.Rows[k].Cells[1].Value.Equals(true) ? 1 : 0);
             }
             // After sending the string, the grids are reloaded from GetUserSettings. What is shown
             // afterwards is therefore what the helper reports as stored, not what the user
             // clicked.
             LaunchpadHelper.ExecuteLaunchpadCommand("UpdateUserSettings", LaunchSettings);
-            UpdateGridViewStatusColoum();
+            UpdateGridViewStatusColumn();
             _grdConnectionSettings.Columns[3].ReadOnly = true;
-            _grdresRedirection.Columns[3].ReadOnly = true;
-            _grdgrdViewLogonSettings.Columns[3].ReadOnly = true;
+            _grdResRedirection.Columns[3].ReadOnly = true;
+            _grdLogonSettings.Columns[3].ReadOnly = true;
             EnableDisableLaunchSettings(false);
         }
 
@@ -154,7 +152,7 @@ namespace LandeRen
             LogonSettingsTable.Columns.Add(" ");
             LogonSettingsTable.Columns.Add(Properties.Resources.IDS_tblHeaders_Description);
 
-            // Row order matters. The save check and UpdateGridViewStatusColoum address these rows
+            // Row order matters. The save check and UpdateGridViewStatusColumn address these rows
             // by index, so inserting or reordering rows here means changing those indices too.
             ConnectionSettingsTable.Rows.Add("WTSLaunchFullScreen", Convert.ToInt32(ClientSettingsComp.UserChoices.WTSLaunchFullScreen), Properties.Resources.IDS_WTSLaunchFullScreen_Name, Properties.Resources.IDS_WTSLaunchFullScreen_Description);
             ConnectionSettingsTable.Rows.Add("DisplayConnectionBar", Convert.ToInt32(ClientSettingsComp.UserChoices.DisplayConnectionBar), Properties.Resources.IDS_DisplayConnectionBar_Name, Properties.Resources.IDS_DisplayConnectionBar_Description);
@@ -174,13 +172,13 @@ namespace LandeRen
 
             _grdViewHeaders.DataSource = HeaderTable;
             _grdConnectionSettings.DataSource = ConnectionSettingsTable;
-            _grdresRedirection.DataSource = resRedirectionTable;
-            _grdgrdViewLogonSettings.DataSource = LogonSettingsTable;
+            _grdResRedirection.DataSource = resRedirectionTable;
+            _grdLogonSettings.DataSource = LogonSettingsTable;
 
             _grdViewHeaders.Columns[0].Visible = false;
             _grdConnectionSettings.Columns[0].Visible = false;
-            _grdresRedirection.Columns[0].Visible = false;
-            _grdgrdViewLogonSettings.Columns[0].Visible = false;
+            _grdResRedirection.Columns[0].Visible = false;
+            _grdLogonSettings.Columns[0].Visible = false;
 
             _grdViewHeaders.Columns[1].Width = 100;
             _grdViewHeaders.Columns[2].Width = 150;
@@ -190,23 +188,23 @@ namespace LandeRen
             _grdConnectionSettings.Columns[2].Width = 150;
             _grdConnectionSettings.Columns[3].Width = 500;
 
-            _grdresRedirection.Columns[1].Width = 20;
-            _grdresRedirection.Columns[2].Width = 150;
-            _grdresRedirection.Columns[3].Width = 500;
+            _grdResRedirection.Columns[1].Width = 20;
+            _grdResRedirection.Columns[2].Width = 150;
+            _grdResRedirection.Columns[3].Width = 500;
 
-            _grdgrdViewLogonSettings.Columns[1].Width = 20;
-            _grdgrdViewLogonSettings.Columns[2].Width = 150;
-            _grdgrdViewLogonSettings.Columns[3].Width = 500;
+            _grdLogonSettings.Columns[1].Width = 20;
+            _grdLogonSettings.Columns[2].Width = 150;
+            _grdLogonSettings.Columns[3].Width = 500;
 
             _grdViewHeaders.Columns[1].ReadOnly = true;
             _grdViewHeaders.Columns[2].ReadOnly = true;
 
             _grdConnectionSettings.Columns[1].ReadOnly = true;
             _grdConnectionSettings.Columns[2].ReadOnly = true;
-            _grdresRedirection.Columns[1].ReadOnly = true;
-            _grdresRedirection.Columns[2].ReadOnly = true;
-            _grdgrdViewLogonSettings.Columns[1].ReadOnly = true;
-            _grdgrdViewLogonSettings.Columns[2].ReadOnly = true;
+            _grdResRedirection.Columns[1].ReadOnly = true;
+            _grdResRedirection.Columns[2].ReadOnly = true;
+            _grdLogonSettings.Columns[1].ReadOnly = true;
+            _grdLogonSettings.Columns[2].ReadOnly = true;
 
             _grdViewHeaders.DefaultCellStyle.BackColor = Color.FromArgb(176, 196, 222);
             _grdViewHeaders.DefaultCellStyle.SelectionBackColor = Color.FromArgb(176, 196, 222);
@@ -228,27 +226,27 @@ namespace LandeRen
             _grdConnectionSettings.Columns[3].DefaultCellStyle.SelectionForeColor = Color.FromArgb(81, 81, 81);
             _grdConnectionSettings.Columns[3].DefaultCellStyle.ForeColor = Color.FromArgb(81, 81, 81);
 
-            _grdresRedirection.DefaultCellStyle.BackColor = Color.FromArgb(176, 196, 222);
-            _grdresRedirection.DefaultCellStyle.SelectionBackColor = Color.FromArgb(176, 196, 222);
-            _grdresRedirection.DefaultCellStyle.SelectionForeColor = Color.Black;
-            _grdresRedirection.EditMode = DataGridViewEditMode.EditProgrammatically;
-            _grdresRedirection.ColumnHeadersDefaultCellStyle.SelectionBackColor = Color.White;
-            _grdresRedirection.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            _grdResRedirection.DefaultCellStyle.BackColor = Color.FromArgb(176, 196, 222);
+            _grdResRedirection.DefaultCellStyle.SelectionBackColor = Color.FromArgb(176, 196, 222);
+            _grdResRedirection.DefaultCellStyle.SelectionForeColor = Color.Black;
+            _grdResRedirection.EditMode = DataGridViewEditMode.EditProgrammatically;
+            _grdResRedirection.ColumnHeadersDefaultCellStyle.SelectionBackColor = Color.White;
+            _grdResRedirection.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
-            _grdresRedirection.Columns[3].DefaultCellStyle.Font = LabelFont;
-            _grdresRedirection.Columns[3].DefaultCellStyle.SelectionForeColor = Color.FromArgb(81, 81, 81);
-            _grdresRedirection.Columns[3].DefaultCellStyle.ForeColor = Color.FromArgb(81, 81, 81);
+            _grdResRedirection.Columns[3].DefaultCellStyle.Font = LabelFont;
+            _grdResRedirection.Columns[3].DefaultCellStyle.SelectionForeColor = Color.FromArgb(81, 81, 81);
+            _grdResRedirection.Columns[3].DefaultCellStyle.ForeColor = Color.FromArgb(81, 81, 81);
 
-            _grdgrdViewLogonSettings.DefaultCellStyle.BackColor = Color.FromArgb(176, 196, 222);
-            _grdgrdViewLogonSettings.DefaultCellStyle.SelectionBackColor = Color.FromArgb(176, 196, 222);
-            _grdgrdViewLogonSettings.DefaultCellStyle.SelectionForeColor = Color.Black;
-            _grdgrdViewLogonSettings.EditMode = DataGridViewEditMode.EditProgrammatically;
-            _grdgrdViewLogonSettings.ColumnHeadersDefaultCellStyle.SelectionBackColor = Color.White;
-            _grdgrdViewLogonSettings.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            _grdLogonSettings.DefaultCellStyle.BackColor = Color.FromArgb(176, 196, 222);
+            _grdLogonSettings.DefaultCellStyle.SelectionBackColor = Color.FromArgb(176, 196, 222);
+            _grdLogonSettings.DefaultCellStyle.SelectionForeColor = Color.Black;
+            _grdLogonSettings.EditMode = DataGridViewEditMode.EditProgrammatically;
+            _grdLogonSettings.ColumnHeadersDefaultCellStyle.SelectionBackColor = Color.White;
+            _grdLogonSettings.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
-            _grdgrdViewLogonSettings.Columns[3].DefaultCellStyle.Font = LabelFont;
-            _grdgrdViewLogonSettings.Columns[3].DefaultCellStyle.SelectionForeColor = Color.FromArgb(81, 81, 81);
-            _grdgrdViewLogonSettings.Columns[3].DefaultCellStyle.ForeColor = Color.FromArgb(81, 81, 81);
+            _grdLogonSettings.Columns[3].DefaultCellStyle.Font = LabelFont;
+            _grdLogonSettings.Columns[3].DefaultCellStyle.SelectionForeColor = Color.FromArgb(81, 81, 81);
+            _grdLogonSettings.Columns[3].DefaultCellStyle.ForeColor = Color.FromArgb(81, 81, 81);
 
             // Each table has exactly four columns, so 4 covers them all. Adding a column means
             // raising this bound.
@@ -264,25 +262,25 @@ namespace LandeRen
             }
             for (int i = 0; i < 4; i++)
             {
-                _grdresRedirection.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
-                _grdresRedirection.Columns[i].HeaderCell.Style.BackColor = Color.FromArgb(114, 114, 114);
+                _grdResRedirection.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
+                _grdResRedirection.Columns[i].HeaderCell.Style.BackColor = Color.FromArgb(114, 114, 114);
             }
             for (int i = 0; i < 4; i++)
             {
-                _grdgrdViewLogonSettings.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
-                _grdgrdViewLogonSettings.Columns[i].HeaderCell.Style.BackColor = Color.FromArgb(114, 114, 114);
+                _grdLogonSettings.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
+                _grdLogonSettings.Columns[i].HeaderCell.Style.BackColor = Color.FromArgb(114, 114, 114);
             }
 
             // EditOnEnter lets a single click toggle a check box instead of first selecting the
             // cell.
             _grdConnectionSettings.EditMode = DataGridViewEditMode.EditOnEnter;
-            _grdresRedirection.EditMode = DataGridViewEditMode.EditOnEnter;
-            _grdgrdViewLogonSettings.EditMode = DataGridViewEditMode.EditOnEnter;
+            _grdResRedirection.EditMode = DataGridViewEditMode.EditOnEnter;
+            _grdLogonSettings.EditMode = DataGridViewEditMode.EditOnEnter;
 
             _grdViewHeaders.Columns[3].ReadOnly = true;
             _grdConnectionSettings.Columns[3].ReadOnly = true;
-            _grdresRedirection.Columns[3].ReadOnly = true;
-            _grdgrdViewLogonSettings.Columns[3].ReadOnly = true;
+            _grdResRedirection.Columns[3].ReadOnly = true;
+            _grdLogonSettings.Columns[3].ReadOnly = true;
 
             // The page opens in view mode: the grids are disabled until Update is pressed.
             EnableDisableLaunchSettings(false);
@@ -300,16 +298,14 @@ namespace LandeRen
             ClientSettings = ClientSettings.Replace("<nm-components>", "");
             ClientSettings = ClientSettings.Replace("</nm-components>", "");
             var clientserializer = new XmlSerializer(typeof(Components));
-            var reader_client = new StringReader(ClientSettings);
-            var ClientSettingsComp = (Components)clientserializer.Deserialize(reader_client);
-            return ClientSettingsComp;
+            return (Components)clientserializer.Deserialize(new StringReader(ClientSettings));
         }
 
         /// <summary>
         /// Reloads every check box from the stored settings, by row index in the same order the
         /// rows were added, and then returns the page to view mode.
         /// </summary>
-        private void UpdateGridViewStatusColoum()
+        private void UpdateGridViewStatusColumn()
         {
             Components Client_comp = GetClientSettingDetails();
 
@@ -324,18 +320,18 @@ namespace LandeRen
             _grdConnectionSettings.Rows[5].Cells[1].Value = Convert.ToInt32(Client_comp.UserChoices.EnableFontSmoothing);
             _grdConnectionSettings.CommitEdit(DataGridViewDataErrorContexts.Commit);
 
-            _grdresRedirection.CurrentCell = null;
-            _grdresRedirection.Rows[0].Cells[1].Value = Convert.ToInt32(Client_comp.UserChoices.EnableRedirectSmartCard);
-            _grdresRedirection.Rows[1].Cells[1].Value = Convert.ToInt32(Client_comp.UserChoices.EnableClientFileSystemSharing);
-            _grdresRedirection.Rows[2].Cells[1].Value = Convert.ToInt32(Client_comp.UserChoices.AllowClientPrinterSharing);
-           _grdresRedirection.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            _grdResRedirection.CurrentCell = null;
+            _grdResRedirection.Rows[0].Cells[1].Value = Convert.ToInt32(Client_comp.UserChoices.EnableRedirectSmartCard);
+            _grdResRedirection.Rows[1].Cells[1].Value = Convert.ToInt32(Client_comp.UserChoices.EnableClientFileSystemSharing);
+            _grdResRedirection.Rows[2].Cells[1].Value = Convert.ToInt32(Client_comp.UserChoices.AllowClientPrinterSharing);
+           _grdResRedirection.CommitEdit(DataGridViewDataErrorContexts.Commit);
 
-            _grdgrdViewLogonSettings.CurrentCell = null;
-            _grdgrdViewLogonSettings.Rows[0].Cells[1].Value = Convert.ToInt32(Client_comp.UserChoices.ConnectToInternalIP);
-            _grdgrdViewLogonSettings.Rows[1].Cells[1].Value = Convert.ToInt32(Client_comp.UserChoices.UseSingleSignOn);
-            _grdgrdViewLogonSettings.Rows[2].Cells[1].Value = Convert.ToInt32(Client_comp.UserChoices.ForceSPR);
-            _grdgrdViewLogonSettings.Rows[3].Cells[1].Value = Convert.ToInt32(Client_comp.UserChoices.ForceDMZSPR);
-            _grdgrdViewLogonSettings.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            _grdLogonSettings.CurrentCell = null;
+            _grdLogonSettings.Rows[0].Cells[1].Value = Convert.ToInt32(Client_comp.UserChoices.ConnectToInternalIP);
+            _grdLogonSettings.Rows[1].Cells[1].Value = Convert.ToInt32(Client_comp.UserChoices.UseSingleSignOn);
+            _grdLogonSettings.Rows[2].Cells[1].Value = Convert.ToInt32(Client_comp.UserChoices.ForceSPR);
+            _grdLogonSettings.Rows[3].Cells[1].Value = Convert.ToInt32(Client_comp.UserChoices.ForceDMZSPR);
+            _grdLogonSettings.CommitEdit(DataGridViewDataErrorContexts.Commit);
             EnableDisableLaunchSettings(false);
 
             _btnUpdate.Visible = true;
@@ -350,19 +346,19 @@ namespace LandeRen
         {
            
             _grdConnectionSettings.Enabled = bEnable;
-            _grdresRedirection.Enabled = bEnable;
-            _grdgrdViewLogonSettings.Enabled = bEnable;
-            DisableTSEClientSetting(bEnable);
+            _grdResRedirection.Enabled = bEnable;
+            _grdLogonSettings.Enabled = bEnable;
+            EnableDisableTSEClientSetting(bEnable);
         }
 
-        private void DisableTSEClientSetting(bool bEnable)
+        private void EnableDisableTSEClientSetting(bool bEnable)
         {
             // These casts rely on column 1 being typed bool in the DataTable, which makes the grid
             // generate a check-box column for it. Changing that column's type would make the casts
             // throw.
             DataGridViewCheckBoxColumn cb1 = (DataGridViewCheckBoxColumn)_grdConnectionSettings.Columns[1];
-            DataGridViewCheckBoxColumn cb2 = (DataGridViewCheckBoxColumn)_grdresRedirection.Columns[1];
-            DataGridViewCheckBoxColumn cb3 = (DataGridViewCheckBoxColumn)_grdgrdViewLogonSettings.Columns[1];
+            DataGridViewCheckBoxColumn cb2 = (DataGridViewCheckBoxColumn)_grdResRedirection.Columns[1];
+            DataGridViewCheckBoxColumn cb3 = (DataGridViewCheckBoxColumn)_grdLogonSettings.Columns[1];
             // In edit mode the check boxes use the system style with gray text. In view mode they
             // use the flat style with darker gray text.
             if (bEnable)
@@ -397,7 +393,7 @@ namespace LandeRen
         /// </summary>
         public void DisplayConnectionSettings()
         {
-            UpdateGridViewStatusColoum();
+            UpdateGridViewStatusColumn();
         }
     }
 }
