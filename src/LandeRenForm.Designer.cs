@@ -56,7 +56,7 @@ namespace LandeRen
         private Label lblWelCome;
         private Label lblLogoff;
         private Label lblSupport;
-        private int SelectedIndex = 0;
+        private int SelectedPDFReaderIndex = 0;
         private Label lblConnectionHeader;
         private PictureBox imgLaunchSettingsHeader;
         private Label lblLaunchSettingHeader;
@@ -127,8 +127,8 @@ namespace LandeRen
         private Label lblCopyRights;
         private Label lblLoginHeader;
         private Label lblProcessingMessage;
-        private string appDataFolderPath = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData).ToString();
-        private string _strAppDataFolderPath = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData).ToString();
+        private string appDataFolderPath = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
+        private string _strAppDataFolderPath = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
@@ -660,7 +660,7 @@ namespace LandeRen
             this.tabsControl.Size = new System.Drawing.Size(951, 518);
             this.tabsControl.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
             this.tabsControl.TabIndex = 0;
-            this.tabsControl.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.tabApplication_DrawItem);
+            this.tabsControl.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.tabsControl_DrawItem);
             // 
             // tabPageApplications
             // 
@@ -1805,7 +1805,7 @@ namespace LandeRen
             }
         }
 
-        public DataGridView DataGridViewActiveActiveConnectionsClients
+        public DataGridView DataGridViewRemoteConnections
         {
             get
             {

@@ -6,13 +6,11 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Linq;
-using System.Resources;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.IO;
-using System.Reflection;
 
-using LandeRen;
+using LandeRen.Constants;
 using System.Xml;
 using System.Xml.Serialization;
 using LandeRen.OtherSettingsXMLEntities;
@@ -34,7 +32,7 @@ namespace LandeRen
             // InitializeComponent.
             objTSEDesktopLogin = new ALROLIODesktopLogin(LogonPannel, txtWebServAdd, txtUserName, txtPassword, txtDomain, btnLogin, btnCancel, chkSavePassword);
             objApplications = new ApplicationsPage(ListViewApplicationList, btnApplicationRefresh, comboBoxListType);
-            objConnections = new ConnectionsPage(DataGridViewActiveConnections, DataGridViewDisconnectedConnections, DataGridViewActiveActiveConnectionsClients, btnConnectionLogOff, btnDisconnect, btnReconnect, btnRemoteConnect);
+            objConnections = new ConnectionsPage(DataGridViewActiveConnections, DataGridViewDisconnectedConnections, DataGridViewRemoteConnections, btnConnectionLogOff, btnDisconnect, btnReconnect, btnRemoteConnect);
             objConnectionSettings = new ConnectionSettingsPage(DataGridViewHeaders, DataGridViewConnectionSettings, DataGridViewResRedirection, DataGridViewLogonSettings, lblSPRWarning, btnUpdate, btnSave);
 
 
@@ -225,10 +223,9 @@ namespace LandeRen
             LogonPannel.Hide();
             lblWelCome.Text = Properties.Resources.IDS_lblWelcome + ",";
             lblLogonUser.Text = objTSEDesktopLogin.GetUserDisplayName();
-            // Index 0 is the large icon view, and DisplayTSEApplications gets the same index, so
-            // the combo and the list agree.
-            this.comboBoxListType.SelectedIndex = 0;
-            objApplications.DisplayTSEApplications(0);         
+            // The combo and the list both start in the large icon view, so they agree.
+            this.comboBoxListType.SelectedIndex = (int)DisplayType.LargeIcon;
+            objApplications.DisplayTSEApplications((int)DisplayType.LargeIcon);         
             // Marks login as complete, which also starts blocking the window close button.
             EnableOrDisableControlForLogon(true);
         }
@@ -478,13 +475,12 @@ namespace LandeRen
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void tabApplication_DrawItem(object sender, DrawItemEventArgs e)
+        private void tabsControl_DrawItem(object sender, DrawItemEventArgs e)
         {
             // With OwnerDrawFixed set on the tab control, this runs once per tab. The image is
             // stretched over the tab's whole rectangle.
             TabPage currentTab = tabsControl.TabPages[e.Index];
             Image currentImage = null;
-            ResourceManager res_man = new ResourceManager("Resources", Assembly.GetExecutingAssembly());
             
             if (currentTab.Name == "tabPageApplications")
             {
@@ -663,8 +659,7 @@ namespace LandeRen
         {
             if (pdffolderBrowserDialog.ShowDialog() != DialogResult.OK)
                 return;
-            string selectedpath = pdffolderBrowserDialog.SelectedPath;
-            txtFolderPath.Text = selectedpath;
+            txtFolderPath.Text = pdffolderBrowserDialog.SelectedPath;
         }
 
         /// <summary>
@@ -731,9 +726,7 @@ namespace LandeRen
                 // The stored reader name is cut at the first dot, so "reader.exe" is sent as
                 // "reader". DisplaySettings appends ".exe" again before matching. An empty name
                 // splits to one empty string and leaves the node empty.
-                char[] dot = { '.' };
-                string[] strSubStr;
-                strSubStr = (((OtherSettingsXMLEntities.PDFReader)comboDefaultPDFReader.Items[comboDefaultPDFReader.SelectedIndex]).Name).Split(dot);
+                string[] strSubStr = ((OtherSettingsXMLEntities.PDFReader)comboDefaultPDFReader.Items[comboDefaultPDFReader.SelectedIndex]).Name.Split('.');
                 if (strSubStr[0].Length > 0)
                 {
                     lastSelectedPDFReaderNode.InnerText = strSubStr[0];
@@ -760,7 +753,7 @@ namespace LandeRen
 
                 // Remembers the chosen reader so DisplaySettings can select it again after
                 // reloading the list.
-                SelectedIndex = comboDefaultPDFReader.SelectedIndex;
+                SelectedPDFReaderIndex = comboDefaultPDFReader.SelectedIndex;
             }
             else
             {
@@ -1007,10 +1000,7 @@ namespace LandeRen
 
             XmlSerializer serializer = new XmlSerializer(typeof(OtherSettingsXMLEntities.Components));
             // Deserialize throws if the response is not XML of the expected shape.
-            OtherSettingsXMLEntities.Components hyperPrintAndUserSettings = (OtherSettingsXMLEntities.Components)serializer.
-                                                                                        Deserialize(new StringReader(strResponse));
-
-            return hyperPrintAndUserSettings;
+            return (OtherSettingsXMLEntities.Components)serializer.Deserialize(new StringReader(strResponse));
         }
 
         /// <summary>
@@ -1063,7 +1053,7 @@ namespace LandeRen
             // AllowSaveFileLocally comes from the launchpad. When it is 0, the save-locally
             // controls stay disabled even in edit mode, because EnableDisableHyperprintControls
             // only touches them while _bAllowSaveFile is true.
-            _bAllowSaveFile = Convert.ToInt32(oComponents.HyperPrintSettings.SaveFileLocally.AllowSaveFileLocally) == 1 ? true : false;
+            _bAllowSaveFile = Convert.ToInt32(oComponents.HyperPrintSettings.SaveFileLocally.AllowSaveFileLocally) == 1;
             if (!_bAllowSaveFile)
             {
                 chkSaveFileLocally.Enabled = false;
@@ -1101,9 +1091,9 @@ namespace LandeRen
                     if (((OtherSettingsXMLEntities.PDFReader)
                         (comboDefaultPDFReader.Items[iItem])).Name.StartsWith(lastSelectedPDFReader))
                     {
-                        // If no reader matches, SelectedIndex keeps the value from the last
-                        // save or display, because it is a form field.
-                        SelectedIndex = iItem;
+                        // If no reader matches, SelectedPDFReaderIndex keeps the value from the
+                        // last save or display, because it is a form field.
+                        SelectedPDFReaderIndex = iItem;
                     }
                 }
             }
@@ -1112,7 +1102,7 @@ namespace LandeRen
             if (oComponents.HyperPrintSettings.PDFReaders.PDFReader.Count > 0)
             {
                 // A list shorter than at the last save selects its last reader.
-                comboDefaultPDFReader.SelectedIndex = Math.Min(SelectedIndex, comboDefaultPDFReader.Items.Count - 1);
+                comboDefaultPDFReader.SelectedIndex = Math.Min(SelectedPDFReaderIndex, comboDefaultPDFReader.Items.Count - 1);
 
             }
 
