@@ -1,7 +1,4 @@
-using System.Windows.Forms;
-using System.Xml.Serialization;
-
-using IQCLNTMGRLib; 
+using IQCLNTMGRLib;
 
 namespace LandeRen
 {
@@ -16,7 +13,7 @@ namespace LandeRen
             IQCLNTMGRLib.LaunchpadMgr objLaunchpadMgr = new IQCLNTMGRLib.LaunchpadMgr();
             if (objLaunchpadMgr != null)
             {
-                objLaunchpadMgr.BrahmaInvoke("InitLaunchpad", strInitParam); ;
+                objLaunchpadMgr.BrahmaInvoke("InitLaunchpad", strInitParam);
             }
         }
 
