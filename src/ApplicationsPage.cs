@@ -454,7 +454,6 @@ namespace LandeRen
                 // Null is returned when the image holds no embedded thumbnail property.
                 if (!exists)
                 {
-                    objFileStream.Close();
                     image.Dispose();
                     return null;
                 }
@@ -462,7 +461,6 @@ namespace LandeRen
                 // The property is read before the image is disposed, since it cannot be read
                 // afterwards.
                 PropertyItem item = image.GetPropertyItem(THUMBNAIL_DATA);
-                objFileStream.Close();
                 image.Dispose();
 
                 byte[] byteArrayIn = (byte[])item.Value;
